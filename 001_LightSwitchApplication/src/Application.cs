@@ -1,6 +1,6 @@
 namespace LightSwitchApplication
 {
-    internal static class Application
+    internal partial class Application
     {
         public static Microsoft.LightSwitch.IApplication<LightSwitchApplication.DataWorkspace> Current
         {

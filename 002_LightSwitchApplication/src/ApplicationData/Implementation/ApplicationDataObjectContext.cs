@@ -1,5 +1,8 @@
 #pragma warning disable 1591
 
+[assembly: global::System.Data.Objects.DataClasses.EdmSchemaAttribute()]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("ApplicationData", "Product_ScheduleViewAppt", "Product", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(ApplicationData.Implementation.Product), "ScheduleViewAppt", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(ApplicationData.Implementation.ScheduleViewAppt), true)]
+
 namespace ApplicationData.Implementation {
     using System;
     using System.ComponentModel;
