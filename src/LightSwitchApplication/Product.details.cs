@@ -49,7 +49,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                return ((global::LightSwitchApplication.DataWorkspace)((object)(((Microsoft.LightSwitch.Framework.Base.ObjectWithDetails<Microsoft.LightSwitch.Framework.EntitySet<LightSwitchApplication.Product>, Microsoft.LightSwitch.Details.Framework.EntitySetDetails<LightSwitchApplication.Product>>)(((global::Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<global::LightSwitchApplication.Product, global::LightSwitchApplication.Product.DetailsClass>)(this.Details)).EntitySet)).Details.DataService.Details.DataWorkspace)));
+                return (global::LightSwitchApplication.DataWorkspace)this.Details.EntitySet.Details.DataService.Details.DataWorkspace;
             }
         }
         
@@ -169,7 +169,7 @@ namespace LightSwitchApplication
         
                 private static void _Id_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Product.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<global::LightSwitchApplication.Product, LightSwitchApplication.Product.DetailsClass, int>.Data> c, Product.DetailsClass d, object sf) { c(d, ref d._Id, sf); }
 
-                private static bool _Id_ComputeIsReadOnly(global::LightSwitchApplication.Product e) { bool value = default(bool); return value; }
+                private static bool _Id_ComputeIsReadOnly(global::LightSwitchApplication.Product e) { return false; }
 
                 private static void _Id_Validate(global::LightSwitchApplication.Product e, Microsoft.LightSwitch.EntityValidationResultsBuilder r) { }
 
@@ -181,7 +181,7 @@ namespace LightSwitchApplication
         
                 private static void _Name_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Product.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<global::LightSwitchApplication.Product, LightSwitchApplication.Product.DetailsClass, string>.Data> c, Product.DetailsClass d, object sf) { c(d, ref d._Name, sf); }
 
-                private static bool _Name_ComputeIsReadOnly(global::LightSwitchApplication.Product e) { bool value = default(bool); return value; }
+                private static bool _Name_ComputeIsReadOnly(global::LightSwitchApplication.Product e) { return false; }
 
                 private static void _Name_Validate(global::LightSwitchApplication.Product e, Microsoft.LightSwitch.EntityValidationResultsBuilder r) { }
 
@@ -204,7 +204,6 @@ namespace LightSwitchApplication
             static DetailsClass()
             {
                 __ProductEntry = new Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<LightSwitchApplication.Product, LightSwitchApplication.Product.DetailsClass>.Entry(__Product_CreateNew, __Product_Created, __Product_AllowSaveWithErrors);
-                global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<global::LightSwitchApplication.Product, LightSwitchApplication.Product.DetailsClass, int>.Entry __Product_Id_Entry = global::LightSwitchApplication.Product.DetailsClass.PropertySetProperties.Id;
             }
         
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -220,7 +219,7 @@ namespace LightSwitchApplication
 
             private static void __Product_Created(global::LightSwitchApplication.Product e) { }
 
-            private static bool __Product_AllowSaveWithErrors(global::LightSwitchApplication.Product e) { bool value = default(bool); return value; }
+            private static bool __Product_AllowSaveWithErrors(global::LightSwitchApplication.Product e) { return false; }
 
             public DetailsClass()
             {

@@ -34,7 +34,7 @@ namespace LightSwitchApplication
 
             private static void __ScheduleViewAppt_Created(global::LightSwitchApplication.ScheduleViewAppt e) { }
 
-            private static bool __ScheduleViewAppt_AllowSaveWithErrors(global::LightSwitchApplication.ScheduleViewAppt e) { bool value = default(bool); return value; }
+            private static bool __ScheduleViewAppt_AllowSaveWithErrors(global::LightSwitchApplication.ScheduleViewAppt e) { return false; }
 
             public DetailsClass()
             {

@@ -27,38 +27,32 @@ namespace LightSwitchApplication.Implementation
 
         public global::System.Linq.IQueryable<global::ApplicationData.Implementation.ScheduleViewAppt> ScheduleViewAppts_Single(global::System.Nullable<int> Id)
 		{
-			System.Linq.IQueryable<global::ApplicationData.Implementation.ScheduleViewAppt> result = System.Linq.Queryable.Where(this.GetQuery<global::ApplicationData.Implementation.ScheduleViewAppt>("ScheduleViewAppts_All"), (s => (Id.HasValue && (s.Id == Id))));
-			return result;
+			return System.Linq.Queryable.Where(this.GetQuery<global::ApplicationData.Implementation.ScheduleViewAppt>("ScheduleViewAppts_All"), (s => (Id.HasValue && (s.Id == Id))));
 		}
 		
 		public global::System.Linq.IQueryable<global::ApplicationData.Implementation.ScheduleViewAppt> ScheduleViewAppts_SingleOrDefault(global::System.Nullable<int> Id)
 		{
-			System.Linq.IQueryable<global::ApplicationData.Implementation.ScheduleViewAppt> result = System.Linq.Queryable.Where(this.GetQuery<global::ApplicationData.Implementation.ScheduleViewAppt>("ScheduleViewAppts_All"), (s => (Id.HasValue && (s.Id == Id))));
-			return result;
+			return System.Linq.Queryable.Where(this.GetQuery<global::ApplicationData.Implementation.ScheduleViewAppt>("ScheduleViewAppts_All"), (s => (Id.HasValue && (s.Id == Id))));
 		}
 		
 		public global::System.Linq.IQueryable<global::ApplicationData.Implementation.ScheduleViewAppt> ScheduleViewAppts_All()
 		{
-			System.Linq.IQueryable<global::ApplicationData.Implementation.ScheduleViewAppt> result = System.Linq.Queryable.AsQueryable<global::ApplicationData.Implementation.ScheduleViewAppt>(this.CreateQuery<global::ApplicationData.Implementation.ScheduleViewAppt>("[ScheduleViewAppts]"));
-			return result;
+			return System.Linq.Queryable.AsQueryable<global::ApplicationData.Implementation.ScheduleViewAppt>(this.CreateQuery<global::ApplicationData.Implementation.ScheduleViewAppt>("[ScheduleViewAppts]"));
 		}
 		
 		public global::System.Linq.IQueryable<global::ApplicationData.Implementation.Product> Products_Single(global::System.Nullable<int> Id)
 		{
-			System.Linq.IQueryable<global::ApplicationData.Implementation.Product> result = System.Linq.Queryable.Where(this.GetQuery<global::ApplicationData.Implementation.Product>("Products_All"), (p => (Id.HasValue && (p.Id == Id))));
-			return result;
+			return System.Linq.Queryable.Where(this.GetQuery<global::ApplicationData.Implementation.Product>("Products_All"), (p => (Id.HasValue && (p.Id == Id))));
 		}
 		
 		public global::System.Linq.IQueryable<global::ApplicationData.Implementation.Product> Products_SingleOrDefault(global::System.Nullable<int> Id)
 		{
-			System.Linq.IQueryable<global::ApplicationData.Implementation.Product> result = System.Linq.Queryable.Where(this.GetQuery<global::ApplicationData.Implementation.Product>("Products_All"), (p => (Id.HasValue && (p.Id == Id))));
-			return result;
+			return System.Linq.Queryable.Where(this.GetQuery<global::ApplicationData.Implementation.Product>("Products_All"), (p => (Id.HasValue && (p.Id == Id))));
 		}
 		
 		public global::System.Linq.IQueryable<global::ApplicationData.Implementation.Product> Products_All()
 		{
-			System.Linq.IQueryable<global::ApplicationData.Implementation.Product> result = System.Linq.Queryable.AsQueryable<global::ApplicationData.Implementation.Product>(this.CreateQuery<global::ApplicationData.Implementation.Product>("[Products]"));
-			return result;
+			return System.Linq.Queryable.AsQueryable<global::ApplicationData.Implementation.Product>(this.CreateQuery<global::ApplicationData.Implementation.Product>("[Products]"));
 		}
 		
 		#endregion
