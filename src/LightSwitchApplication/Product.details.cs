@@ -225,7 +225,7 @@ namespace LightSwitchApplication
             {
             }
         
-            public Microsoft.LightSwitch.Details.Framework.EntityCommandSet<LightSwitchApplication.Product, LightSwitchApplication.Product.DetailsClass> Commands
+            public new Microsoft.LightSwitch.Details.Framework.EntityCommandSet<LightSwitchApplication.Product, LightSwitchApplication.Product.DetailsClass> Commands
             {
                 get
                 {
@@ -233,7 +233,7 @@ namespace LightSwitchApplication
                 }
             }
         
-            public Microsoft.LightSwitch.Details.Framework.EntityMethodSet<LightSwitchApplication.Product, LightSwitchApplication.Product.DetailsClass> Methods
+            public new Microsoft.LightSwitch.Details.Framework.EntityMethodSet<LightSwitchApplication.Product, LightSwitchApplication.Product.DetailsClass> Methods
             {
                 get
                 {
@@ -241,7 +241,7 @@ namespace LightSwitchApplication
                 }
             }
         
-            public LightSwitchApplication.Product.DetailsClass.PropertySet Properties
+            public new LightSwitchApplication.Product.DetailsClass.PropertySet Properties
             {
                 get
                 {
