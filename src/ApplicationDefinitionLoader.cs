@@ -1,5 +1,3 @@
-#region Original File from LightSwitch Application
-
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.Composition;
@@ -20,5 +18,3 @@ public class ApplicationDefinitionLoader : IApplicationDefinitionLoaderService
         return new List<Stream>() { File.OpenRead(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, AppDefinition)) };
     }
 }
-
-#endregion
