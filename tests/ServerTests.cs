@@ -13,10 +13,10 @@ using Impl = ApplicationData.Implementation;
 
 namespace LightSwitchApplication.Tests
 {
-    /// <summary>The jobs, through the program as the host's start joins it; the store lives for the process.</summary>
-    public class JobTests
+    /// <summary>The server's work, through the program as the host's start joins it; the store lives for the process.</summary>
+    public class ServerTests
     {
-        public JobTests()
+        public ServerTests()
         {
             ServerApplicationHost.Start(typeof(Product).Assembly);
         }
